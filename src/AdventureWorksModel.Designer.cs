@@ -1,3 +1,6 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("AdventureWorksModel", "FK_Employee_Employee_ManagerID", "Employee", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(EFWpfApplication.Employee), "Employee1", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EFWpfApplication.Employee))]
+
 namespace EFWpfApplication
 {
     #region Contexts
